@@ -487,6 +487,174 @@ namespace guild
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
+    /// A row of the port damage rank table. Only id is declared; the other columns load into the extension
+    /// object and survive a write back.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"portdamrank_item")]
+    public class portdamrank_item : global::ProtoBuf.IExtensible
+    {
+        #region Field
+        private uint _id;
+        private global::ProtoBuf.IExtension extensionObject;
+        #endregion
+        #region Property
+
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        #endregion
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    /// <summary>
+    /// A row of the guild technology table. Only id is declared; the other columns load into the extension
+    /// object and survive a write back.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"guildtech_item")]
+    public class guildtech_item : global::ProtoBuf.IExtensible
+    {
+        #region Field
+        private uint _id;
+        private global::ProtoBuf.IExtension extensionObject;
+        #endregion
+        #region Property
+
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        #endregion
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    /// <summary>
+    /// A row of the guild boss table. Only id is declared; the other columns load into the extension
+    /// object and survive a write back.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"bossconfig_item")]
+    public class bossconfig_item : global::ProtoBuf.IExtensible
+    {
+        #region Field
+        private uint _id;
+        private global::ProtoBuf.IExtension extensionObject;
+        #endregion
+        #region Property
+
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        #endregion
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    /// <summary>
+    /// A row of the guild shop table. Only id is declared; the other columns load into the extension
+    /// object and survive a write back.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"guildshop_item")]
+    public class guildshop_item : global::ProtoBuf.IExtensible
+    {
+        #region Field
+        private uint _id;
+        private global::ProtoBuf.IExtension extensionObject;
+        #endregion
+        #region Property
+
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        #endregion
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    /// <summary>
+    /// A row of the port formation table. Only id is declared; the other columns load into the extension
+    /// object and survive a write back.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"portfmt_item")]
+    public class portfmt_item : global::ProtoBuf.IExtensible
+    {
+        #region Field
+        private uint _id;
+        private global::ProtoBuf.IExtension extensionObject;
+        #endregion
+        #region Property
+
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        #endregion
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    /// <summary>
+    /// A row of the guild base table. Only id is declared; the other columns load into the extension
+    /// object and survive a write back.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"base_item")]
+    public class base_item : global::ProtoBuf.IExtensible
+    {
+        #region Field
+        private uint _id;
+        private global::ProtoBuf.IExtension extensionObject;
+        #endregion
+        #region Property
+
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        #endregion
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    /// <summary>
+    /// A row of the guild group table. Only id is declared; the other columns load into the extension
+    /// object and survive a write back.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"gruop_item")]
+    public class gruop_item : global::ProtoBuf.IExtensible
+    {
+        #region Field
+        private uint _id;
+        private global::ProtoBuf.IExtension extensionObject;
+        #endregion
+        #region Property
+
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        #endregion
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    /// <summary>
     /// Root message of the guild configuration file. Each list holds one table's rows in file
     /// order, and duplicate ids are kept as separate rows. The contract name "tb" is shared with
     /// the hero root table; they stay apart only by namespace and by which type the data is loaded

@@ -1,6 +1,27 @@
 namespace tips
 {
   /// <summary>
+  /// One row of the tips image table; only id is declared, and the other columns load into the
+  /// extension object and survive a write back.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"image_item")]
+  public class image_item : global::ProtoBuf.IExtensible
+  {
+      public image_item() {}
+    
+    private uint _id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  /// <summary>
   /// One row of the tips base table; only id must be present on the wire, the others fall back to
   /// zero or an empty string when absent.
   /// </summary>
