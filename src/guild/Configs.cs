@@ -487,8 +487,8 @@ namespace guild
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
-    /// A row of the port damage rank table. Only id is declared; the other columns load into the extension
-    /// object and survive a write back.
+    /// A row of the port damage rank table. Only id is declared; the other columns load into
+    /// the extension object and survive a write back.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"portdamrank_item")]
     public class portdamrank_item : global::ProtoBuf.IExtensible
@@ -511,8 +511,8 @@ namespace guild
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
-    /// A row of the guild technology table. Only id is declared; the other columns load into the extension
-    /// object and survive a write back.
+    /// A row of the guild technology table. Only id is declared; the other columns load into
+    /// the extension object and survive a write back.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"guildtech_item")]
     public class guildtech_item : global::ProtoBuf.IExtensible
@@ -535,8 +535,8 @@ namespace guild
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
-    /// A row of the guild boss table. Only id is declared; the other columns load into the extension
-    /// object and survive a write back.
+    /// A row of the guild boss table. Only id is declared; the other columns load into
+    /// the extension object and survive a write back.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"bossconfig_item")]
     public class bossconfig_item : global::ProtoBuf.IExtensible
@@ -559,8 +559,8 @@ namespace guild
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
-    /// A row of the guild shop table. Only id is declared; the other columns load into the extension
-    /// object and survive a write back.
+    /// A row of the guild shop table. Only id is declared; the other columns load into
+    /// the extension object and survive a write back.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"guildshop_item")]
     public class guildshop_item : global::ProtoBuf.IExtensible
@@ -583,8 +583,8 @@ namespace guild
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
-    /// A row of the port formation table. Only id is declared; the other columns load into the extension
-    /// object and survive a write back.
+    /// A row of the port formation table. Only id is declared; the other columns load into
+    /// the extension object and survive a write back.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"portfmt_item")]
     public class portfmt_item : global::ProtoBuf.IExtensible
@@ -607,8 +607,8 @@ namespace guild
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
-    /// A row of the guild base table. Only id is declared; the other columns load into the extension
-    /// object and survive a write back.
+    /// A row of the guild base table. Only id is declared; the other columns load into
+    /// the extension object and survive a write back.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"base_item")]
     public class base_item : global::ProtoBuf.IExtensible
@@ -631,8 +631,8 @@ namespace guild
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     /// <summary>
-    /// A row of the guild group table. Only id is declared; the other columns load into the extension
-    /// object and survive a write back.
+    /// A row of the guild group table. Only id is declared; the other columns load into
+    /// the extension object and survive a write back.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"gruop_item")]
     public class gruop_item : global::ProtoBuf.IExtensible
