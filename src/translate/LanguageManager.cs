@@ -5,8 +5,7 @@
 public static class LanguageManager
 {
   private static global::System.Collections.Generic.Dictionary<string, translate.xls_item> _rows = new global::System.Collections.Generic.Dictionary<string, translate.xls_item>();
-  private static string _Language = "ChineseSimplified";
-  private static global::System.Reflection.PropertyInfo _column = typeof(translate.xls_item).GetProperty(_Language);
+  private static global::System.Reflection.PropertyInfo _column = typeof(translate.xls_item).GetProperty("ChineseSimplified");
 
   /// <summary>
   /// Indexes the rows of the translation file by their ChineseSimplified text, replacing the rows
@@ -26,14 +25,13 @@ public static class LanguageManager
   /// </summary>
   public static string Language
   {
-    get { return _Language; }
+    get { return _column.Name; }
     set
     {
       var column = typeof(translate.xls_item).GetProperty(value);
       if (column == null)
         throw new global::System.ArgumentException("xls_item has no language column " + value, "value");
       _column = column;
-      _Language = value;
     }
   }
 
