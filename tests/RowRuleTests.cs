@@ -30,5 +30,23 @@ namespace Tables.Tests
             var bytes = Join(required, Text(99, "kept"), Varint(100, 7), Float(101, 2.5f));
             Assert.Equal(bytes, Write(Read(type, bytes)));
         }
+
+        public static IEnumerable<object[]> TranslatedFields() => new[] {
+            new object[] { typeof(battleship.ship_base_item), 3 }, new object[] { typeof(battleship.ship_base_item), 11 },
+            new object[] { typeof(battleship.ship_base_item), 12 }, new object[] { typeof(battleship.ship_type_item), 2 },
+            new object[] { typeof(guild.guildship_item), 19 }, new object[] { typeof(guild.guildship_item), 20 },
+            new object[] { typeof(guild.guildship_item), 21 }, new object[] { typeof(hero.func_item), 2 },
+            new object[] { typeof(tips.talk_item), 3 }, new object[] { typeof(tips.talk_item), 5 },
+            new object[] { typeof(torpedo.base_item), 3 }, new object[] { typeof(torpedo.base_item), 4 } };
+
+        // A _T field is written back as the key it was read with, not as the current language's text.
+        [Theory, MemberData(nameof(TranslatedFields))]
+        public void TranslatedFieldsAreWrittenBackAsTheirKeys(Type type, int field)
+        {
+            LoadTranslations("English", ("舰长", "Captain", ""));
+
+            var bytes = Join(Varint(1, 1), Text(field, "舰长"));
+            Assert.Equal(bytes, Write(Read(type, bytes)));
+        }
     }
 }

@@ -156,8 +156,8 @@ namespace battleship
 		/// property is "name", so renaming the property does not affect the data, but changing the
 		/// wire name does.
 		/// </summary>
-		private string __Tname = string.Empty;
 		[ProtoMember(3, IsRequired = false, Name = @"_Tname", DataFormat = DataFormat.Default), DefaultValue("")]
+		private string __Tname = string.Empty;
 		public string name
 		{
 			// Translates on every read, so the result follows the current language. The setter
@@ -223,16 +223,16 @@ namespace battleship
 			set { _icon = value; }
 		}
 
-		private string __Ttip = string.Empty;
 		[ProtoMember(11, IsRequired = false, Name = @"_Ttip", DataFormat = DataFormat.Default), DefaultValue("")]
+		private string __Ttip = string.Empty;
 		public string tip
 		{
 			// Like name, this returns translated text from a stored key on every read.
 			get { return LanguageManager.Translate(__Ttip); }
 			set { __Ttip = value; }
 		}
-		private string __Tdesc = string.Empty;
 		[ProtoMember(12, IsRequired = false, Name = @"_Tdesc", DataFormat = DataFormat.Default), DefaultValue("")]
+		private string __Tdesc = string.Empty;
 		public string desc
 		{
 			// Like name, this returns translated text from a stored key on every read.
@@ -580,8 +580,8 @@ namespace battleship
 			get { return _id; }
 			set { _id = value; }
 		}
-		private string __Tname = string.Empty;
 		[ProtoMember(2, IsRequired = false, Name = @"_Tname", DataFormat = DataFormat.Default), DefaultValue("")]
+		private string __Tname = string.Empty;
 		public string name
 		{
 			// Returns translated text; the stored value is the key.

@@ -37,8 +37,14 @@ namespace guild
         /// Holds the untranslated text key as loaded. The public build_desc property returns the
         /// translated text, so the raw key can be reached only through this field.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name = @"_Tbuild_desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValueAttribute("")]
         private string __Tbuild_desc = string.Empty;
+        [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = @"_Trepair_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValueAttribute("")]
         private string __Trepair_name = string.Empty;
+        [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name = @"_Trepair_desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValueAttribute("")]
         private string __Trepair_desc = string.Empty;
         private global::ProtoBuf.IExtension extensionObject;
         #endregion
@@ -188,27 +194,21 @@ namespace guild
         /// name-based tooling; the binary format matches on field number 19. The T-prefixed name
         /// marks the stored text as a translation key.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name = @"_Tbuild_desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValueAttribute("")]
         public string build_desc
         {
             // LanguageManager.Translate runs on every read, and nothing is cached. Callers reading
-            // it in a loop pay for the lookup each time. protobuf-net also serializes through this
-            // getter, so writing a row back stores the translated text rather than the key.
+            // it in a loop pay for the lookup each time. protobuf-net writes the key field, not
+            // this getter, so writing a row back stores the key.
             get { return LanguageManager.Translate(__Tbuild_desc); }
             // The setter stores the value as given, untranslated. Assigning already-translated
             // text would send it through Translate again on the next read.
             set { __Tbuild_desc = value; }
         }
-        [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = @"_Trepair_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValueAttribute("")]
         public string repair_name
         {
             get { return LanguageManager.Translate(__Trepair_name); }
             set { __Trepair_name = value; }
         }
-        [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name = @"_Trepair_desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValueAttribute("")]
         public string repair_desc
         {
             get { return LanguageManager.Translate(__Trepair_desc); }
@@ -853,6 +853,8 @@ namespace hero
         #region Field
         private uint _id;
         private uint _unlock_level = 0;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"_Tdesc", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValueAttribute("")]
         private string __Tdesc = string.Empty;
         private string _icon = string.Empty;
         private global::ProtoBuf.IExtension extensionObject;
@@ -869,12 +871,10 @@ namespace hero
         /// <summary>
         /// Field number 2 is stored under the wire name "_Tdesc" and exposed as desc.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"_Tdesc", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValueAttribute("")]
         public string desc
         {
-            // Translated on each read and not cached. Serializing this row writes the translated
-            // text, not the stored key.
+            // Translated on each read and not cached. Serializing this row writes the stored key,
+            // not the translated text.
             get { return LanguageManager.Translate(__Tdesc); }
             // Stores the raw key. The getter translates it later.
             set { __Tdesc = value; }

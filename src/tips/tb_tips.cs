@@ -86,9 +86,9 @@ namespace tips
     /// The wire name keeps the _T prefix while the property drops it, so the proto schema and the
     /// C# name must not be renamed in step.
     /// </summary>
-    private string __Tname = string.Empty;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"_Tname", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
+    private string __Tname = string.Empty;
     public string name
     {
       // Every read goes through LanguageManager.Translate, so the getter returns display text,
@@ -108,9 +108,9 @@ namespace tips
     /// Stored as a key like name; the raw value is only reachable through serialization, not
     /// through msg.
     /// </summary>
-    private string __Tmsg = string.Empty;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"_Tmsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
+    private string __Tmsg = string.Empty;
     public string msg
     {
       // Translated on each access, so a language switch takes effect without reloading the table.

@@ -28,17 +28,17 @@ namespace torpedo
     /// tip and desc hold translation keys; reading either property returns the LanguageManager
     /// result for the key.
     /// </summary>
-    private string __Ttip = string.Empty;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"_Ttip", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
+    private string __Ttip = string.Empty;
     public string tip
     {
       get { return LanguageManager.Translate(__Ttip); }
       set { __Ttip = value; }
     }
-    private string __Tdesc = string.Empty;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"_Tdesc", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
+    private string __Tdesc = string.Empty;
     public string desc
     {
       get { return LanguageManager.Translate(__Tdesc); }
